@@ -4,7 +4,7 @@ namespace Zadatak1
 {
     class LightBulb : ISwitchable
     {
-        public int Lenght { get; set; }
+        public int Length { get; set; }
         public int Power { get; set; }
 
         public void SwitchOff()
@@ -18,12 +18,12 @@ namespace Zadatak1
         }
 
         /// <summary>
-        /// Units are fixed here: length is shown in mm, power in W, so Lenght and Power must hold
+        /// Units are fixed here: length is shown in mm, power in W, so Length and Power must hold
         /// values in those units.
         /// </summary>
         public override string ToString()
         {
-            return "Duljina zarne niti: " + Lenght.Format("mm") + ", Snaga: " + Power.Format("W");
+            return "Duljina zarne niti: " + Length.Format("mm") + ", Snaga: " + Power.Format("W");
         }
     }
 }

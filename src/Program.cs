@@ -6,7 +6,7 @@ namespace Zadatak1
     {
         static void Main(string[] args)
         {
-            LightBulb bulb = new LightBulb { Lenght = 25, Power = 100 };
+            LightBulb bulb = new LightBulb { Length = 25, Power = 100 };
             Stove stove = new Stove { Producer = "Gorenje", Type = Stove.StoveType.Plin };
             Console.WriteLine(bulb);
             Console.WriteLine(stove);

@@ -33,7 +33,7 @@ namespace Zadatak1.Tests
         [Fact]
         public void LightBulbShowsLengthInMmAndPowerInW()
         {
-            Assert.Equal("Duljina zarne niti: 40 mm, Snaga: 60 W", new LightBulb { Lenght = 40, Power = 60 }.ToString());
+            Assert.Equal("Duljina zarne niti: 40 mm, Snaga: 60 W", new LightBulb { Length = 40, Power = 60 }.ToString());
         }
 
         [Fact]
